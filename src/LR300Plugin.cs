@@ -12,6 +12,8 @@ namespace elvavel.LR300
     [BepInAutoPlugin(id: "elvavel.LR300")]
     public partial class LR300Plugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         /// <summary>
         /// Resolved once from this assembly's location, so bundles must ship beside the DLL.
         /// </summary>
