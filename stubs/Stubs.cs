@@ -66,9 +66,9 @@ namespace OtherLoader
         {
             foreach (string bundle in new[] { dependancies, loadFirst, loadAny, loadLast })
             {
-                string path = Path.Combine(folderPath, bundle);
                 if (bundle != "")
                 {
+                    string path = Path.Combine(folderPath, bundle);
                     Console.WriteLine(guid + (File.Exists(path) ? " loads " : " misses ") + path);
                 }
             }
