@@ -62,9 +62,9 @@ namespace OtherLoader
 {
     public class OtherLoader
     {
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast)
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependencies, string loadFirst, string loadAny, string loadLast)
         {
-            foreach (string bundle in new[] { dependancies, loadFirst, loadAny, loadLast })
+            foreach (string bundle in new[] { dependencies, loadFirst, loadAny, loadLast })
             {
                 if (bundle != "")
                 {
